@@ -1113,7 +1113,7 @@ namespace i18n {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to License must not for the updates.
+        ///   Looks up a localized string similar to License must not be empty for the updates.
         /// </summary>
         public static string EmptyLicense {
             get {
@@ -3354,7 +3354,7 @@ namespace i18n {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Medium.
+        ///   Looks up a localized string similar to Small.
         /// </summary>
         public static string SizeType_Small {
             get {
@@ -3381,7 +3381,7 @@ namespace i18n {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Software and Firmware.
+        ///   Looks up a localized string similar to Software or Firmware.
         /// </summary>
         public static string SoftwareOrFirmware {
             get {
@@ -3624,7 +3624,7 @@ namespace i18n {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to %loadingAdded.
+        ///   Looks up a localized string similar to User already exists.
         /// </summary>
         public static string UserIsExists {
             get {

@@ -25,6 +25,10 @@ namespace i18n.Tests {
             Assert.Equal("A verification email has been sent, please check your inbox.", Resources.ActivationEmailHasBeenSentCheckEmail);
             Assert.Equal("As long as the user is pending means they haven't responded to the invitation yet. \n\tYou can delete the license from the User Profile", Resources.CantChangePending);
             Assert.Equal("Can't be used because such user already exist.  Please choose other", string.Format(Resources.UsernameUsed, "user"));
+            Assert.Equal("Small", Resources.SizeType_Small);
+            Assert.Equal("Software or Firmware", Resources.SoftwareOrFirmware);
+            Assert.Equal("User already exists", Resources.UserIsExists);
+            Assert.Equal("License must not be empty for the updates", Resources.EmptyLicense);
         }
 
         [Fact]
